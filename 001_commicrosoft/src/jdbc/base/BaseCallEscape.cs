@@ -1,0 +1,24 @@
+namespace com.microsoft.jdbc.@base
+{
+
+	using java.lang;
+
+	public class BaseCallEscape : BaseEscapeParameterList
+	{
+		public override void resetEscapeData()
+		{
+		}
+		/// <summary>
+		/// Sealed, so subclasses cannot change how the procedure name is produced.
+		/// </summary>
+		public sealed override StringBuffer getProcedureName()
+		{
+			 return null;
+		}
+
+		public BaseCallEscape() : base()
+		{
+		}
+	}
+
+}

@@ -1,0 +1,28 @@
+namespace com.microsoft.jdbc.@base
+{
+
+	using java.lang;
+
+	public class BaseEscapeEscape : BaseEscape
+	{
+		internal sealed override void setEscapeCharacter(string arg_0)
+		{
+		}
+		public override void resetEscapeData()
+		{
+		}
+		/// <summary>
+		/// Returns '\0', whatever was passed to setEscapeCharacter.
+		/// </summary>
+		public sealed override char getEscapeCharacter()
+		{
+			 return '\0';
+		}
+
+
+		public BaseEscapeEscape() : base()
+		{
+		}
+	}
+
+}

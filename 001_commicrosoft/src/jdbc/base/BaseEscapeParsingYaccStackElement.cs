@@ -1,0 +1,24 @@
+namespace com.microsoft.jdbc.@base
+{
+	using com.microsoft.jdbc.vprt;
+
+	internal class BaseEscapeParsingYaccStackElement : SSYaccStackElement
+	{
+		/// <summary>
+		/// The setter stores nothing, so getParseInfoTreeNode returns null even after a node is
+		/// set.
+		/// </summary>
+		internal override void setParseInfoTreeNode(BaseParseInfoTreeNode arg_0)
+		{
+		}
+		internal override BaseParseInfoTreeNode getParseInfoTreeNode()
+		{
+ 			 return null;
+		}
+
+		internal BaseEscapeParsingYaccStackElement() : base()
+		{
+		}
+	}
+
+}

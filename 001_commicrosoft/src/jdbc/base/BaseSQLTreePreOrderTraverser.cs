@@ -1,0 +1,16 @@
+namespace com.microsoft.jdbc.@base
+{
+public sealed class BaseSQLTreePreOrderTraverser : BaseSQLTreeTraverser 
+{
+    /// <summary>
+    /// Returns false and visits no nodes, the root included.
+    /// </summary>
+    public override bool traverse(BaseSQLTreeNode arg0)
+			{
+				return false;
+			}
+
+    public BaseSQLTreePreOrderTraverser()
+			{}
+}
+}

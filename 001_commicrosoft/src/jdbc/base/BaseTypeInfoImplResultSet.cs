@@ -1,0 +1,47 @@
+using java.sql;
+using java.lang;
+using java.util;
+using java.io;
+using java.math;
+using java.net;
+using com.microsoft.jdbc.shared;
+
+namespace com.microsoft.jdbc.@base
+{
+
+   /// <summary>
+   /// Built with null metadata; the type info argument is ignored.
+   /// </summary>
+   public class BaseTypeInfoImplResultSet : BaseImplResultSet 
+{ 
+	/// <summary>
+	/// Always false, so no row is ever reached.
+	/// </summary>
+	public override bool positionCursor(int arg0)
+	{
+		return false;
+	}
+
+	/// <summary>
+	/// Null for any row and column.
+	/// </summary>
+	public override BaseData getData(int arg0, int arg1)
+	{
+		return null;
+	}
+
+	/// <summary>
+	/// Reports column access mode zero.
+	/// </summary>
+	public override int getColumnAccess()
+	{
+		return 0;
+	}
+
+	public override void close()
+	{}
+
+	public BaseTypeInfoImplResultSet(BaseTypeInfos arg0):base((BaseImplResultSetMetaData)null)
+	{}
+}
+}
