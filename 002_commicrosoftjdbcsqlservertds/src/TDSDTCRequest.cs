@@ -14,7 +14,7 @@ namespace com.microsoft.jdbc.sqlserver.tds
 		/// <summary>
 		/// Always returns 0 and sends nothing to the server.
 		/// </summary>
-		public override int unenlistConnection()
+		public int unenlistConnection()
 		{
 			return 0;
 		}
@@ -26,7 +26,7 @@ namespace com.microsoft.jdbc.sqlserver.tds
 		/// <summary>
 		/// The cookie is not read or kept; null or empty arrays give the same 0 result.
 		/// </summary>
-		public override int enlistConnection(sbyte[] cookie)
+		public int enlistConnection(sbyte[] cookie)
 		{
 			return 0;
 		}

@@ -29,7 +29,7 @@ namespace com.microsoft.jdbc.sqlserver.tds
 		/// <summary>
 		/// Returns null for every index, so callers must check for null before using the parameter.
 		/// </summary>
-		public override TDSRPCParameter getOutputParam(int index)
+		public TDSRPCParameter getOutputParam(int index)
 		{
 			return null;
 		}
@@ -37,7 +37,7 @@ namespace com.microsoft.jdbc.sqlserver.tds
 		/// <summary>
 		/// The parameter is dropped, so a later getOutputParam never returns it.
 		/// </summary>
-		public override void  addParameter(TDSRPCParameter rpcParm)
+		public void  addParameter(TDSRPCParameter rpcParm)
 		{
 		}
     }

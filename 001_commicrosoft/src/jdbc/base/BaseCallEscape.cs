@@ -11,7 +11,7 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// Sealed, so subclasses cannot change how the procedure name is produced.
 		/// </summary>
-		public sealed override StringBuffer getProcedureName()
+		public StringBuffer getProcedureName()
 		{
 			 return null;
 		}

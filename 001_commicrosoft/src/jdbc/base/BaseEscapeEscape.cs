@@ -5,7 +5,7 @@ namespace com.microsoft.jdbc.@base
 
 	public class BaseEscapeEscape : BaseEscape
 	{
-		internal sealed override void setEscapeCharacter(string arg_0)
+		internal void setEscapeCharacter(string arg_0)
 		{
 		}
 		public override void resetEscapeData()
@@ -14,7 +14,7 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// Returns '\0', whatever was passed to setEscapeCharacter.
 		/// </summary>
-		public sealed override char getEscapeCharacter()
+		public char getEscapeCharacter()
 		{
 			 return '\0';
 		}

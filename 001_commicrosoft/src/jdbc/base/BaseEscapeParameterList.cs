@@ -11,23 +11,23 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// Reports 0 even after addParameter calls, since addParameter below stores nothing.
 		/// </summary>
-		public sealed override int getParameterCount()
+		public int getParameterCount()
 		{
 			 return 0;
 		}
-		public sealed override StringBuffer getParameter(int arg_0)
+		public StringBuffer getParameter(int arg_0)
 		{
 			 return null;
 		}
-		public sealed override int getLengthOfAllParameters()
+		public int getLengthOfAllParameters()
 		{
 			 return 0;
 		}
-		public sealed override string getAllParameters()
+		public string getAllParameters()
 		{
 			 return null;
 		}
-		internal sealed override void addParameter(StringBuffer arg_0)
+		internal void addParameter(StringBuffer arg_0)
 		{
 		}
 

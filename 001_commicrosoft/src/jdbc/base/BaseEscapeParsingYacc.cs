@@ -14,38 +14,38 @@ namespace com.microsoft.jdbc.@base
 		{
  			 return null;
 		}
-		internal sealed override BaseTimestampEscape getTimestampEscape()
+		internal BaseTimestampEscape getTimestampEscape()
 		{
 			 return null;
 		}
 		/// <summary>
 		/// Element accessors return null for any index, including negative ones.
 		/// </summary>
-		public sealed override BaseParseInfoTreeNode getParseInfoTreeNodeFromElement(int arg_0)
+		public BaseParseInfoTreeNode getParseInfoTreeNodeFromElement(int arg_0)
 		{
 			 return null;
 		}
-		public sealed override string getLexemeTextFromElement(int arg_0)
+		public string getLexemeTextFromElement(int arg_0)
 		{
 			 return null;
 		}
-		internal sealed override BaseJoinEscape getJoinEscape()
+		internal BaseJoinEscape getJoinEscape()
 		{
 			 return null;
 		}
-		internal sealed override BaseFunctionEscape getFunctionEscape()
+		internal BaseFunctionEscape getFunctionEscape()
 		{
 			 return null;
 		}
-		internal sealed override BaseEscapeParameterList getEscapeParameterList()
+		internal BaseEscapeParameterList getEscapeParameterList()
 		{
 			 return null;
 		}
-		internal sealed override BaseEscapeEscape getEscapeEscape()
+		internal BaseEscapeEscape getEscapeEscape()
 		{
 			 return null;
 		}
-		internal sealed override BaseEscape getEscape()
+		internal BaseEscape getEscape()
 		{
 			 return null;
 		}
@@ -53,15 +53,15 @@ namespace com.microsoft.jdbc.@base
 		/// Error reporting yields key 0 and a null argument array. Callers formatting a message
 		/// must allow for the null array.
 		/// </summary>
-		public sealed override int getErrorReasonKey()
+		public int getErrorReasonKey()
 		{
 			 return 0;
 		}
-		public sealed override string[] getErrorReasonArgs()
+		public string[] getErrorReasonArgs()
 		{
 			 return null;
 		}
-		internal sealed override BaseCallEscape getCallEscape()
+		internal BaseCallEscape getCallEscape()
 		{
 			 return null;
 		}

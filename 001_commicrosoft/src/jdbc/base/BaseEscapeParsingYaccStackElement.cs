@@ -8,10 +8,10 @@ namespace com.microsoft.jdbc.@base
 		/// The setter stores nothing, so getParseInfoTreeNode returns null even after a node is
 		/// set.
 		/// </summary>
-		internal override void setParseInfoTreeNode(BaseParseInfoTreeNode arg_0)
+		internal void setParseInfoTreeNode(BaseParseInfoTreeNode arg_0)
 		{
 		}
-		internal override BaseParseInfoTreeNode getParseInfoTreeNode()
+		internal BaseParseInfoTreeNode getParseInfoTreeNode()
 		{
  			 return null;
 		}

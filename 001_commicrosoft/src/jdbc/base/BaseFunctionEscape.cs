@@ -7,24 +7,24 @@ namespace com.microsoft.jdbc.@base
 		/// Neither the type text nor the type code is stored. The getters return null and 0,
 		/// whatever was set.
 		/// </summary>
-		internal sealed override void setFunctionTypeText(string arg_0)
+		internal void setFunctionTypeText(string arg_0)
 		{
 		}
-		internal sealed override void setFunctionType(int arg_0)
+		internal void setFunctionType(int arg_0)
 		{
 		}
 		public override void resetEscapeData()
 		{
 		}
-		public sealed override string getFunctionTypeText()
+		public string getFunctionTypeText()
 		{
 			 return null;
 		}
-		public sealed override int getFunctionType()
+		public int getFunctionType()
 		{
 			 return 0;
 		}
-		public sealed override string getFunctionText()
+		public string getFunctionText()
 		{
 			 return null;
 		}

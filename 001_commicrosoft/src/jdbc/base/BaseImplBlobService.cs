@@ -39,9 +39,13 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// Returns null, so a walk along the chain of blobs ends at this object.
 		/// </summary>
-		internal override BaseImplBlob getChainedImplBlob()
+		internal BaseImplBlob getChainedImplBlob()
 		{
  			 return null;
+		}
+		public override long getLength()
+		{
+			 return 0;
 		}
 		public override void close()
 		{

@@ -9,7 +9,7 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// Loads nothing, so readData above has no cached bytes to return.
 		/// </summary>
-		protected override void fetchDataToCache(long arg_0, int arg_1)
+		protected void fetchDataToCache(long arg_0, int arg_1)
 		{
 		}
 	}

@@ -12,7 +12,7 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// Loads nothing, so readData above has no cached characters to return.
 		/// </summary>
-		protected override void fetchDataToCache(long arg_0, int arg_1)
+		protected void fetchDataToCache(long arg_0, int arg_1)
 		{
 		}
 	}

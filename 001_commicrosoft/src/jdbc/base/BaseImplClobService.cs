@@ -27,9 +27,13 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// Returns null, so a walk along the chain of clobs ends at this object.
 		/// </summary>
-		internal override BaseImplClob getChainedImplClob()
+		internal BaseImplClob getChainedImplClob()
 		{
  			 return null;
+		}
+		public override long getLength()
+		{
+			 return 0;
 		}
 		public override void close()
 		{

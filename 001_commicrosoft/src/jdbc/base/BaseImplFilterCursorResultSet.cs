@@ -6,7 +6,7 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// The criteria are not kept, so positioning does not depend on them.
 		/// </summary>
-		public override void setFilterCriteria(BaseResultSetFilterDescriptor arg_0)
+		public void setFilterCriteria(BaseResultSetFilterDescriptor arg_0)
 		{
 		}
 		public override bool positionCursor(int arg_0)

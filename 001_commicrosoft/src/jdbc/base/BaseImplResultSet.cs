@@ -12,6 +12,15 @@ namespace com.microsoft.jdbc.@base
 	{
 		public abstract bool positionCursor(int arg_0);
 		public abstract void close();
+		public abstract BaseData getData(int arg_0, int arg_1);
+		protected BaseImplResultSet()
+		{
+		}
+		
+		protected BaseImplResultSet(BaseImplResultSetMetaData arg_0)
+		{
+		}
+		
 		/// <summary>
 		/// writeClob/writeBlob and readClob/readBlob share a RandomAccessFile. Anything written by
 		/// one must be readable by its matching read.

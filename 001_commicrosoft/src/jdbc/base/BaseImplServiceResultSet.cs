@@ -20,7 +20,7 @@ namespace com.microsoft.jdbc.@base
 		public override void setWarnings(BaseWarnings arg_0)
 		{
 		}
-		public override void setSubResultSet(BaseImplResultSet arg_0)
+		public void setSubResultSet(BaseImplResultSet arg_0)
 		{
 		}
 		/// <summary>
@@ -32,7 +32,7 @@ namespace com.microsoft.jdbc.@base
 		public override void setFetchSize(int arg_0)
 		{
 		}
-		public override void setColumns(BaseColumns arg_0)
+		public void setColumns(BaseColumns arg_0)
 		{
 		}
 		public override BaseImplClob readClob(RandomAccessFile arg_0)
@@ -53,7 +53,7 @@ namespace com.microsoft.jdbc.@base
 		{
 			 return false;
 		}
-		public override void onDeletedRow()
+		public void onDeletedRow()
 		{
 		}
 		/// <summary>
@@ -76,7 +76,7 @@ namespace com.microsoft.jdbc.@base
 		{
 			 return 0;
 		}
-		public override void endOfResultSetReached(int arg_0)
+		public virtual void endOfResultSetReached(int arg_0)
 		{
 		}
 		public override void close()

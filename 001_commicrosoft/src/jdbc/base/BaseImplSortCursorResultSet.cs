@@ -7,7 +7,7 @@ namespace com.microsoft.jdbc.@base
 		/// Sort criteria are discarded, so getData and positionCursor behave the same for any sort
 		/// order.
 		/// </summary>
-		public override void setSortCriteria(BaseResultSetSortDescriptor arg_0)
+		public void setSortCriteria(BaseResultSetSortDescriptor arg_0)
 		{
 		}
 		public override void setFetchSize(int arg_0)

@@ -35,11 +35,11 @@ namespace com.microsoft.jdbc.@base
 		/// Both cache probes report false for every row number, so no row is ever served from the
 		/// cache.
 		/// </summary>
-		internal override bool getCachedRow(int arg_0)
+		internal bool getCachedRow(int arg_0)
 		{
 			 return false;
 		}
-		internal override bool fetchAndCache(int arg_0)
+		internal bool fetchAndCache(int arg_0)
 		{
 			 return false;
 		}
@@ -49,7 +49,7 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// Stores nothing, so a later getCachedRow for the same row still reports false.
 		/// </summary>
-		internal override void cacheCurrentRow()
+		internal void cacheCurrentRow()
 		{
 		}
 

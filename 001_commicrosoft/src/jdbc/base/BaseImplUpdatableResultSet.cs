@@ -43,7 +43,7 @@ namespace com.microsoft.jdbc.@base
 		/// Returns null for any combination of arguments, so callers must check the result before
 		/// using it.
 		/// </summary>
-		public override java.sql.PreparedStatement executeStatement(java.sql.PreparedStatement arg_0, int[] arg_1, string arg_2, string arg_3, bool arg_4, string arg_5, string arg_6, int arg_7, int arg_8)
+		public java.sql.PreparedStatement executeStatement(java.sql.PreparedStatement arg_0, int[] arg_1, string arg_2, string arg_3, bool arg_4, string arg_5, string arg_6, int arg_7, int arg_8)
 		{
  			 return null;
 		}

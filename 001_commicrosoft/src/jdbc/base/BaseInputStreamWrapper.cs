@@ -9,11 +9,11 @@ namespace com.microsoft.jdbc.@base
 	/// </summary>
 	public class BaseInputStreamWrapper : java.io.InputStream
 	{
-		internal override void  validateClosedState()
+		internal void  validateClosedState()
 		{
 		}
 		
-		internal override void  setIsInputStream()
+		internal void  setIsInputStream()
 		{
 		}
 		

@@ -10,27 +10,27 @@ namespace com.microsoft.jdbc.@base
 		/// Both iterators report false on the first call, so a loop over table references or outer
 		/// joins runs zero times.
 		/// </summary>
-		public override bool moveToNextTableReference()
+		public bool moveToNextTableReference()
 		{
 			 return false;
 		}
-		public override bool moveToNextOuterJoin()
+		public bool moveToNextOuterJoin()
 		{
 			 return false;
 		}
-		public override string getCurrentTableName()
+		public string getCurrentTableName()
 		{
 			 return null;
 		}
-		public override string getCurrentSearchCondition()
+		public string getCurrentSearchCondition()
 		{
 			 return null;
 		}
-		public override int getCurrentJoinOperator()
+		public int getCurrentJoinOperator()
 		{
 			 return 0;
 		}
-		public override string getCurrentCorrelationName()
+		public string getCurrentCorrelationName()
 		{
 			 return null;
 		}

@@ -16,7 +16,7 @@ namespace com.microsoft.jdbc.@base
 		/// <summary>
 		/// Returns null, so callers must handle a parameter that has no transliterator.
 		/// </summary>
-		public override UtilTransliterator getTransliterator()
+		public UtilTransliterator getTransliterator()
 		{
 			return null;
 		}

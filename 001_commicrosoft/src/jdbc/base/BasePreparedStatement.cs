@@ -18,7 +18,7 @@ public class BasePreparedStatement : BaseStatement,PreparedStatement
 	/// <summary>
 	/// Returns null for any argument, so nothing passed through setObject is wrapped.
 	/// </summary>
-	internal override object wrapStreamFromSetObject(object arg0)
+	internal object wrapStreamFromSetObject(object arg0)
 	{
 		return null;
 	}
@@ -26,108 +26,108 @@ public class BasePreparedStatement : BaseStatement,PreparedStatement
 	/// <summary>
 	/// Accepts every SQL type code, including negative and unknown ones, without throwing.
 	/// </summary>
-	internal override void validateSqlType(int arg0)
+	internal void validateSqlType(int arg0)
 	{}
 	
 	/// <summary>
 	/// Accepts every index, including zero, negative and out-of-range values, without throwing.
 	/// </summary>
-	internal override void validateParameterIndex(int arg0)
+	internal void validateParameterIndex(int arg0)
 	{}
 
 	/// <summary>
 	/// Every setter below ignores both the index and the value, so null values and lengths of zero
 	/// or below raise no error.
 	/// </summary>
-	public override void setUnicodeStream(int arg0, InputStream arg1, int arg2)			
+	public void setUnicodeStream(int arg0, InputStream arg1, int arg2)			
 	{}
 
-	public override void setTimestamp(int arg0, Timestamp arg1, Calendar arg2)			
+	public void setTimestamp(int arg0, Timestamp arg1, Calendar arg2)			
 	{}
 
-	public override void setTimestamp(int arg0, Timestamp arg1)			
+	public void setTimestamp(int arg0, Timestamp arg1)			
 	{}
 
-	public override void setTime(int arg0, Time arg1, Calendar arg2)			
+	public void setTime(int arg0, Time arg1, Calendar arg2)			
 	{}
 
-	public override void setTime(int arg0, Time arg1)			
+	public void setTime(int arg0, Time arg1)			
 	{}
 
-	public override void setString(int arg0, string arg1)			
+	public void setString(int arg0, string arg1)			
 	{}
 
-	public override void setShort(int arg0, short arg1)			
+	public void setShort(int arg0, short arg1)			
 	{}
 
-	public override void setRef(int arg0, Ref arg1)			
+	public void setRef(int arg0, Ref arg1)			
 	{}
 
 	/** @hidden */
-	public override void setObjectInternal(int arg0, object arg1, int arg2, int arg3, int arg4)			
+	public void setObjectInternal(int arg0, object arg1, int arg2, int arg3, int arg4)			
 	{}
 
-	public override void setObject(int arg0, object arg1, int arg2, int arg3)			
+	public void setObject(int arg0, object arg1, int arg2, int arg3)			
 	{}
 
-	public override void setObject(int arg0, object arg1, int arg2)			
+	public void setObject(int arg0, object arg1, int arg2)			
 	{}
 
-	public override void setObject(int arg0, object arg1)		
+	public void setObject(int arg0, object arg1)		
 	{}
 
-	public override void setNull(int arg0, int arg1, string arg2)				
+	public void setNull(int arg0, int arg1, string arg2)				
 	{}
 
-	public override void setNull(int arg0, int arg1)					
+	public void setNull(int arg0, int arg1)					
 	{}
 	
-	public override void setLong(int arg0, long arg1)			
+	public void setLong(int arg0, long arg1)			
 	{}
 
-	public override void setInt(int arg0, int arg1)			
+	public void setInt(int arg0, int arg1)			
 	{}
 
-	public override void setFloat(int arg0, float arg1)			
+	public void setFloat(int arg0, float arg1)			
 	{}
 
-	public override void setDouble(int arg0, double arg1)			
+	public void setDouble(int arg0, double arg1)			
 	{}
 
-	public override void setDate(int arg0, java.sql.Date arg1, Calendar arg2)			
+	public void setDate(int arg0, java.sql.Date arg1, Calendar arg2)			
 	{}
 
-	public override void setDate(int arg0, java.sql.Date arg1)			
+	public void setDate(int arg0, java.sql.Date arg1)			
 	{}
 
-	public override void setClob(int arg0, Clob arg1)			
+	public void setClob(int arg0, Clob arg1)			
 	{}
 
-	public override void setCharacterStream(int arg0, Reader arg1, int arg2)			
+	public void setCharacterStream(int arg0, Reader arg1, int arg2)			
 	{}
 
-	public override void setBytes(int arg0, sbyte[] arg1)			
+	public void setBytes(int arg0, sbyte[] arg1)			
 	{}
 
-	public override void setByte(int arg0, sbyte arg1)				
+	public void setByte(int arg0, sbyte arg1)				
 	{}
 
-	public override void setBoolean(int arg0, bool arg1)				
+	public void setBoolean(int arg0, bool arg1)				
 	{}
 
-	public override void setBlob(int arg0, Blob arg1)			
+	public void setBlob(int arg0, Blob arg1)			
 	{}
 
-	public override void setBinaryStream(int arg0, InputStream arg1, int arg2)			
+	public void setBinaryStream(int arg0, InputStream arg1, int arg2)			
 	{}
 
-	public override void setBigDecimal(int arg0, BigDecimal arg1)			
+	public void setBigDecimal(int arg0, BigDecimal arg1)			
 	{}
 
-	public override void setAsciiStream(int arg0, InputStream arg1, int arg2)			
+	public void setAsciiStream(int arg0, InputStream arg1, int arg2)			
 	{}
 
-	public override void setArray(int arg0, java.sql.Array arg1)			
+	public void setArray(int arg0, java.sql.Array arg1)			
 	{}
 
 	/// <summary>
@@ -142,7 +142,7 @@ public class BasePreparedStatement : BaseStatement,PreparedStatement
 	/// <summary>
 	/// Returns null, so callers must handle having no metadata.
 	/// </summary>
-	public override ResultSetMetaData getMetaData()
+	public ResultSetMetaData getMetaData()
 	{
 		return null;
 	}
@@ -155,7 +155,7 @@ public class BasePreparedStatement : BaseStatement,PreparedStatement
 		return 0;
 	}
 
-	public override int executeUpdate()
+	public int executeUpdate()
 	{
 		return 0;
 	}
@@ -168,7 +168,7 @@ public class BasePreparedStatement : BaseStatement,PreparedStatement
 		return null;
 	}
 
-	public override ResultSet executeQuery()
+	public ResultSet executeQuery()
 	{
 		return null;
 	}
@@ -181,7 +181,7 @@ public class BasePreparedStatement : BaseStatement,PreparedStatement
 		return false;
 	}
 	
-	public override bool execute()
+	public bool execute()
 	{
 		return false;
 	}
@@ -198,7 +198,7 @@ public class BasePreparedStatement : BaseStatement,PreparedStatement
 	public override void close()
 	{}
 
-	public override void clearParameters()
+	public void clearParameters()
 	{}
 
 	public override void clearBatch()
@@ -210,7 +210,7 @@ public class BasePreparedStatement : BaseStatement,PreparedStatement
 	public sealed override void addBatch(string arg0)			
 	{}
 	
-	public override void addBatch()
+	public void addBatch()
 	{}
 }
 }

@@ -11,6 +11,10 @@ namespace com.microsoft.jdbc.@base
 		public virtual void setElement(int arg_0, string arg_1, com.microsoft.jdbc.@base.BaseExceptions arg_2)
 		{
 		}
+		public virtual int countElements(com.microsoft.jdbc.@base.BaseSQLTreeNode arg_0, com.microsoft.jdbc.@base.BaseExceptions arg_1)
+		{
+			return 0;
+		}
 		public virtual java.util.Vector getElement(int arg_0)
 		{
 			return null;

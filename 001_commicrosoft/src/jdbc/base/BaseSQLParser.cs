@@ -6,6 +6,7 @@ namespace com.microsoft.jdbc.@base
 	abstract class BaseSQLParser
 	{
 		internal static string footprint;
+		public abstract com.microsoft.jdbc.@base.BaseSQLTreeNode parse(string arg_0, char arg_1);
 		internal virtual void setExceptions(com.microsoft.jdbc.@base.BaseExceptions arg_0)
 		{
 		}

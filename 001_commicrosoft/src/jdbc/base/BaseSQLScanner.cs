@@ -17,6 +17,8 @@ namespace com.microsoft.jdbc.@base
 		/// </summary>
 		public abstract void setPosition(int arg_0);
 		public abstract int getPosition();
+		public abstract BaseSQLToken getNextToken();
+		protected abstract bool isWhiteSpace(char arg_0);
 		public virtual void setup(string arg_0, char arg_1, char arg_2)
 		{
 		}

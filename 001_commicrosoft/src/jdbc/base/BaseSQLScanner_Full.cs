@@ -135,7 +135,7 @@ public sealed class BaseSQLScanner_Full : BaseSQLScanner
 
 	/** Sets the next state the scanner goes into.
 	 */	
-	protected override void setNextState(int arg0)
+	protected void setNextState(int arg0)
 	{}
 
 	/** Sets the end-of-token indicator.
@@ -143,12 +143,12 @@ public sealed class BaseSQLScanner_Full : BaseSQLScanner
 	 *
 	 * @param	arg0 An indicator for end-of-token.
 	 */
-	protected override void setEndOfToken(int arg0)
+	protected void setEndOfToken(int arg0)
 	{}
 
 	/** Pushes the character position back to its previous position.
 	 */	 	
-	protected override void pushBackLastChar()
+	protected void pushBackLastChar()
 	{}
 
 	/** Is white space characters (space, tab, new line characters) ? */
@@ -158,7 +158,7 @@ public sealed class BaseSQLScanner_Full : BaseSQLScanner
 		return false;
 	}
 
-	protected override bool isValidFirstCharForIdentifierOrKeyword(char arg0)
+	protected bool isValidFirstCharForIdentifierOrKeyword(char arg0)
 	{
 		// False for every character, so no character can start an identifier or keyword.
 		return false;
@@ -168,7 +168,7 @@ public sealed class BaseSQLScanner_Full : BaseSQLScanner
 	  * Determines if a character is a valid character, other than the first one,
 	  * in an identifier or keyword.
 	  */      
-	protected override bool isValidCharForIdentifierOrKeyword(char arg0)
+	protected bool isValidCharForIdentifierOrKeyword(char arg0)
 	{
 		// Always false, for letters and digits as well.
 		return false;
@@ -177,7 +177,7 @@ public sealed class BaseSQLScanner_Full : BaseSQLScanner
 	/// <summary>
 	/// Always false, so no character is classed as a special character.
 	/// </summary>
-	protected override bool isNonCommentRelatedSpecialCharacter(char arg0)
+	protected bool isNonCommentRelatedSpecialCharacter(char arg0)
 	{
 		return false;
 	}
@@ -206,7 +206,7 @@ public sealed class BaseSQLScanner_Full : BaseSQLScanner
 	/** Adds a character to current token.
 	  * @param arg0 The character to be added to current token.
 	  */
-	protected override void addToCurrentToken(char arg0)
+	protected void addToCurrentToken(char arg0)
 	{
 	}
 

@@ -93,7 +93,7 @@ namespace com.microsoft.jdbc.@base
 		 *
 		 * @param	arg0 The next state the scanner goes into.
 		 */	
-		internal override void setNextState(int arg0)
+		internal void setNextState(int arg0)
 		{}
 
 		/** Sets the end-of-token indicator.
@@ -101,12 +101,12 @@ namespace com.microsoft.jdbc.@base
 		 *
 		 * @param	arg0 An indicator for end-of-token.
 		 */
-		internal override void setEndOfToken(int arg0)
+		internal void setEndOfToken(int arg0)
 		{}
 
 		/** Pushes the character position back to its previous position.
 		 */	 	
-		internal override void pushBackLastChar()
+		internal void pushBackLastChar()
 		{}
 
 		/** Is white space characters (space, tab, new line characters) ? */
@@ -138,7 +138,7 @@ namespace com.microsoft.jdbc.@base
 		/** Adds a character to current token.
 		  * @param arg0 The character to be added to current token.
 		  */
-		internal override void addToCurrentToken(char arg0)
+		internal void addToCurrentToken(char arg0)
 		{}
 
 		internal BaseSQLScanner_ParametersAndEscapes()

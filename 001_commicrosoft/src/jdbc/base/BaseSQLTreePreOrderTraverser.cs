@@ -5,7 +5,7 @@ public sealed class BaseSQLTreePreOrderTraverser : BaseSQLTreeTraverser
     /// <summary>
     /// Returns false and visits no nodes, the root included.
     /// </summary>
-    public override bool traverse(BaseSQLTreeNode arg0)
+    public bool traverse(BaseSQLTreeNode arg0)
 			{
 				return false;
 			}

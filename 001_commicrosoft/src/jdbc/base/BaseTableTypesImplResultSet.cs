@@ -3,7 +3,6 @@ using java.lang;
 using java.util;
 using java.io;
 using java.math;
-using java.net;
 using com.microsoft.jdbc.shared;
 
 namespace com.microsoft.jdbc.@base

@@ -19,64 +19,64 @@ namespace com.microsoft.jdbc.@base
 	 */
 	public class BaseTimestampEscape : BaseEscape
 	{
-		internal sealed override void setTimestamp(string arg0, string arg1)
+		internal void setTimestamp(string arg0, string arg1)
 		{}
 
-		internal sealed override void setTime(string arg0)
+		internal void setTime(string arg0)
 		{}
 
-		internal sealed override void setDate(string arg0)
+		internal void setDate(string arg0)
 		{}
 
 		public override void resetEscapeData()
 		{}
 
-		public sealed override string getYear()
+		public string getYear()
 		{
 			return null;
 		}
 
-		public sealed override string getTimestamp()
+		public string getTimestamp()
 		{
 			return null;
 		}
 
-		public sealed override string getTime()
+		public string getTime()
 		{
 			return null;
 		}
 
-		public sealed override string getSecondsFraction()
+		public string getSecondsFraction()
 		{
 			return null;
 		}
 
-		public sealed override string getSeconds()
+		public string getSeconds()
 		{
 			return null;
 		}
 
-		public sealed override string getMonth()
+		public string getMonth()
 		{
 			return null;
 		}
 
-		public sealed override string getMinutes()
+		public string getMinutes()
 		{
 			return null;
 		}
 
-		public sealed override string getHour()
+		public string getHour()
 		{
 			return null;
 		}
 
-		public sealed override string getDay()
+		public string getDay()
 		{
 			return null;
 		}
 		
-		public sealed override string getDate()
+		public string getDate()
 		{
 			return null;
 		} 

@@ -17,7 +17,7 @@ public class BaseCallableStatementWrapper : BasePreparedStatementWrapper,Callabl
 	/// <summary>
 	/// Always false, even after a getter has returned null or zero.
 	/// </summary>
-	public override bool wasNull()
+	public bool wasNull()
 	{
 		return false;
 	}
@@ -25,39 +25,39 @@ public class BaseCallableStatementWrapper : BasePreparedStatementWrapper,Callabl
 	/// <summary>
 	/// Register calls store nothing, so getters never reflect them.
 	/// </summary>
-	public override void registerOutParameter(int arg0, int arg1, string arg2)
+	public void registerOutParameter(int arg0, int arg1, string arg2)
 	{}
 
-	public override void registerOutParameter(int arg0, int arg1, int arg2)
+	public void registerOutParameter(int arg0, int arg1, int arg2)
 	{}
 
-	public override void registerOutParameter(int arg0, int arg1)
+	public void registerOutParameter(int arg0, int arg1)
 	{}
 	
 	/// <summary>
 	/// Getters ignore the index and return null or zero, not the value of any out parameter.
 	/// </summary>
-	public override Timestamp getTimestamp(int arg0, Calendar arg1)
+	public Timestamp getTimestamp(int arg0, Calendar arg1)
 	{
 		return null;
 	}
 
-	public override Timestamp getTimestamp(int arg0)
+	public Timestamp getTimestamp(int arg0)
 	{
 		return null;
 	}
 
-	public override Time getTime(int arg0, Calendar arg1)
+	public Time getTime(int arg0, Calendar arg1)
 	{
 		return null;
 	}
 
-	public override Time getTime(int arg0)
+	public Time getTime(int arg0)
 	{
 		return null;
 	}
 
-	public override string getString(int arg0)
+	public string getString(int arg0)
 	{
 		return null;
 	}
@@ -65,12 +65,12 @@ public class BaseCallableStatementWrapper : BasePreparedStatementWrapper,Callabl
 	/// <summary>
 	/// Zero here cannot be told apart from a real zero, and wasNull does not help.
 	/// </summary>
-	public override short getShort(int arg0)
+	public short getShort(int arg0)
 	{
 		return 0;
 	}
 
-	public override Ref getRef(int arg0)
+	public Ref getRef(int arg0)
 	{
 		return null;
 	}
@@ -78,57 +78,57 @@ public class BaseCallableStatementWrapper : BasePreparedStatementWrapper,Callabl
 	/// <summary>
 	/// The type map is ignored.
 	/// </summary>
-	public override object getObject(int arg0, Map arg1)
+	public object getObject(int arg0, Map arg1)
 	{
 		return null;
 	} 
 
-	public override object getObject(int arg0)
+	public object getObject(int arg0)
 	{
 		return null;
 	}
 
-	public override int getInt(int arg0)
+	public int getInt(int arg0)
 	{
 		return 0;
 	}
 
-	public override float getFloat(int arg0)
+	public float getFloat(int arg0)
 	{
 		return 0.0f;
 	}
 
-	public override double getDouble(int arg0)
+	public double getDouble(int arg0)
 	{
 		return 0.0;
 	}
 
-	public override java.sql.Date getDate(int arg0, Calendar arg1)
+	public java.sql.Date getDate(int arg0, Calendar arg1)
 	{
 		return null;
 	}
 
-	public override java.sql.Date getDate(int arg0)
+	public java.sql.Date getDate(int arg0)
 	{
 		return null;
 	}
 
-	public override Clob getClob(int arg0)
+	public Clob getClob(int arg0)
 	{
 		return null;
 	}
 
-	public override sbyte getByte(int arg0)
+	public sbyte getByte(int arg0)
 	{
 		return 0;
 	}
 
-	public override bool getBoolean(int arg0)
+	public bool getBoolean(int arg0)
 	{
 		return false;
 	}
 
-	public override Blob getBlob(int arg0)
+	public Blob getBlob(int arg0)
 	{
 		return null;
 	}
@@ -136,17 +136,17 @@ public class BaseCallableStatementWrapper : BasePreparedStatementWrapper,Callabl
 	/// <summary>
 	/// The scale argument is ignored.
 	/// </summary>
-	public override BigDecimal getBigDecimal(int arg0, int arg1)
+	public BigDecimal getBigDecimal(int arg0, int arg1)
 	{
 		return null;
 	}
 
-	public override BigDecimal getBigDecimal(int arg0)
+	public BigDecimal getBigDecimal(int arg0)
 	{
 		return null;
 	}
 
-	public override java.sql.Array getArray(int arg0)
+	public java.sql.Array getArray(int arg0)
 	{
 		return null;
 	}

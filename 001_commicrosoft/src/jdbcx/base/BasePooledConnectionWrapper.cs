@@ -4,7 +4,6 @@
 	using com.microsoft.jdbc.shared;
 	using com.microsoft.jdbc.@base;
 	using com.microsoft.jdbcx.@base;
-	using com.microsoft.jdbcx.spy;
 	using javax.sql;
 	using javax.transaction.xa;
 

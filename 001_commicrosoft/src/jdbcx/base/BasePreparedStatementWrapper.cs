@@ -16,103 +16,103 @@ public class BasePreparedStatementWrapper : BaseStatementWrapper,PreparedStateme
 	/// <summary>
 	/// Every setter here ignores the index and the value, so nothing reaches any wrapped statement.
 	/// </summary>
-	public override void setUnicodeStream(int arg0, InputStream arg1, int arg2)
+	public void setUnicodeStream(int arg0, InputStream arg1, int arg2)
 	{}
 
-	public override void setTimestamp(int arg0, Timestamp arg1, Calendar arg2)
+	public void setTimestamp(int arg0, Timestamp arg1, Calendar arg2)
 	{}
 
-	public override void setTimestamp(int arg0, Timestamp arg1)
+	public void setTimestamp(int arg0, Timestamp arg1)
 	{}
 
-	public override void setTime(int arg0, Time arg1, Calendar arg2)
+	public void setTime(int arg0, Time arg1, Calendar arg2)
 	{}
 
-	public override void setTime(int arg0, Time arg1)
+	public void setTime(int arg0, Time arg1)
 	{}
 
-	public override void setString(int arg0, string arg1)
+	public void setString(int arg0, string arg1)
 	{}
 
-	public override void setShort(int arg0, short arg1)
+	public void setShort(int arg0, short arg1)
 	{}
 
-	public override void setRef(int arg0, Ref arg1)
+	public void setRef(int arg0, Ref arg1)
 	{}
 
 	/// <summary>
 	/// The target type and scale are ignored as well.
 	/// </summary>
-	public override void setObject(int arg0, object arg1, int arg2, int arg3)
+	public void setObject(int arg0, object arg1, int arg2, int arg3)
 	{}
 
-	public override void setObject(int arg0, object arg1, int arg2)
+	public void setObject(int arg0, object arg1, int arg2)
 	{}
 
-	public override void setObject(int arg0, object arg1)
+	public void setObject(int arg0, object arg1)
 	{}
 
 	/// <summary>
 	/// The type name is ignored.
 	/// </summary>
-	public override void setNull(int arg0, int arg1, string arg2)
+	public void setNull(int arg0, int arg1, string arg2)
 	{}
 
-	public override void setNull(int arg0, int arg1)
+	public void setNull(int arg0, int arg1)
 	{}
 
-	public override void setLong(int arg0, long arg1)
+	public void setLong(int arg0, long arg1)
 	{}
 
-	public override void setInt(int arg0, int arg1)
+	public void setInt(int arg0, int arg1)
 	{}
 
-	public override void setFloat(int arg0, float arg1)
+	public void setFloat(int arg0, float arg1)
 	{}
 
-	public override void setDouble(int arg0, double arg1)
+	public void setDouble(int arg0, double arg1)
 	{}
 
-	public override void setDate(int arg0, java.sql.Date arg1, Calendar arg2)
+	public void setDate(int arg0, java.sql.Date arg1, Calendar arg2)
 	{}
 
-	public override void setDate(int arg0, java.sql.Date arg1)
+	public void setDate(int arg0, java.sql.Date arg1)
 	{}
 
-	public override void setClob(int arg0, Clob arg1)
+	public void setClob(int arg0, Clob arg1)
 	{}
 
-	public override void setCharacterStream(int arg0, Reader arg1, int arg2)
+	public void setCharacterStream(int arg0, Reader arg1, int arg2)
 	{}
 
-	public override void setBytes(int arg0, sbyte[] arg1)
+	public void setBytes(int arg0, sbyte[] arg1)
 	{}
 
-	public override void setByte(int arg0, sbyte arg1)
+	public void setByte(int arg0, sbyte arg1)
 	{}
 
-	public override void setBoolean(int arg0, bool arg1)
+	public void setBoolean(int arg0, bool arg1)
 	{}
 
-	public override void setBlob(int arg0, Blob arg1)
+	public void setBlob(int arg0, Blob arg1)
 	{}
 
-	public override void setBinaryStream(int arg0, InputStream arg1, int arg2)
+	public void setBinaryStream(int arg0, InputStream arg1, int arg2)
 	{}
 
-	public override void setBigDecimal(int arg0, BigDecimal arg1)
+	public void setBigDecimal(int arg0, BigDecimal arg1)
 	{}
 
-	public override void setAsciiStream(int arg0, InputStream arg1, int arg2)
+	public void setAsciiStream(int arg0, InputStream arg1, int arg2)
 	{}
 
-	public override void setArray(int arg0, java.sql.Array arg1)
+	public void setArray(int arg0, java.sql.Array arg1)
 	{}
 
 	/// <summary>
 	/// Returns null, so callers must handle having no metadata.
 	/// </summary>
-	public override ResultSetMetaData getMetaData()
+	public ResultSetMetaData getMetaData()
 	{
 		return null;
 	}
@@ -120,7 +120,7 @@ public class BasePreparedStatementWrapper : BaseStatementWrapper,PreparedStateme
 	/// <summary>
 	/// Always reports zero affected rows.
 	/// </summary>
-	public override int executeUpdate()
+	public int executeUpdate()
 	{
 		return 0;
 	}
@@ -128,7 +128,7 @@ public class BasePreparedStatementWrapper : BaseStatementWrapper,PreparedStateme
 	/// <summary>
 	/// Returns null instead of a result set.
 	/// </summary>
-	public override ResultSet executeQuery()
+	public ResultSet executeQuery()
 	{
 		return null;
 	}
@@ -136,7 +136,7 @@ public class BasePreparedStatementWrapper : BaseStatementWrapper,PreparedStateme
 	/// <summary>
 	/// Always false, which under the JDBC contract means no result set is available.
 	/// </summary>
-	public override bool execute()
+	public bool execute()
 	{
 		return false;
 	}
@@ -150,10 +150,10 @@ public class BasePreparedStatementWrapper : BaseStatementWrapper,PreparedStateme
 	/// <summary>
 	/// Leaves nothing to clear, since the setters store nothing.
 	/// </summary>
-	public override void clearParameters()
+	public void clearParameters()
 	{}
 
-	public override void addBatch()
+	public void addBatch()
 	{}
 }
 }

@@ -1,8 +1,6 @@
 using java.io;
 using java.sql;
 using java.util;
-using javax.resource;
-using javax.resource.spi;
 using javax.transaction.xa;
 using javax.sql;
 
@@ -33,7 +31,7 @@ public class BaseXAConnection : BasePooledConnection,XAConnection
 	/// <summary>
 	/// Returns null, so a transaction manager cannot enlist this connection.
 	/// </summary>
-	public override XAResource getXAResource()
+	public XAResource getXAResource()
 	{
 		return null;
 	}

@@ -1,9 +1,6 @@
 using java.io;
 using java.sql;
 using java.util;
-using javax.resource;
-using javax.resource.spi;
-using javax.naming;
 using com.microsoft.jdbc.shared;
 using com.microsoft.jdbc.@base;
 using System;
@@ -19,7 +16,7 @@ public class BaseXADataSource : BaseDataSource,XADataSource
 	/// <summary>
 	/// Returns null whatever credentials are given, including null ones.
 	/// </summary>
-	public override XAConnection getXAConnection(String arg0, String arg1)
+	public XAConnection getXAConnection(String arg0, String arg1)
 	{
 		return null;
 	}
@@ -27,7 +24,7 @@ public class BaseXADataSource : BaseDataSource,XADataSource
 	/// <summary>
 	/// Returns null, so callers must check before using the connection.
 	/// </summary>
-	public override XAConnection getXAConnection()
+	public XAConnection getXAConnection()
 	{
 		return null;
 	}

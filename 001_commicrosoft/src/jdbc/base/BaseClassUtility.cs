@@ -1,0 +1,7 @@
+namespace com.microsoft.jdbc.@base
+{
+	public class BaseClassUtility
+	{
+		internal static string footprint;
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.microsoft.jdbc.@base
+{
+	public class BaseConnectionProperties
+	{
+		internal static string footprint;
+	}
+}

@@ -1,0 +1,6 @@
+namespace com.microsoft.jdbc.@base
+{
+	public interface BaseSQLTreeTraversalVisitor
+	{
+	}
+}

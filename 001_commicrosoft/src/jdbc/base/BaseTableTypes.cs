@@ -1,0 +1,7 @@
+namespace com.microsoft.jdbc.@base
+{
+	public class BaseTableTypes
+	{
+		internal static string footprint;
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.microsoft.jdbc.@base
+{
+	public class BaseWarnings
+	{
+		internal static string footprint;
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.microsoft.jdbc.vprt
+{
+	public class SSLexLexeme
+	{
+		internal static string footprint;
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.microsoft.jdbc.vprt
+{
+	public class SSLexTable
+	{
+		internal static string footprint;
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.microsoft.jdbc.vprt
+{
+	public class SSYaccStackElement
+	{
+		internal static string footprint;
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.microsoft.util
+{
+	public class UtilDebug
+	{
+		internal static string footprint;
+	}
+}

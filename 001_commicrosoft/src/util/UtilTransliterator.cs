@@ -1,0 +1,7 @@
+namespace com.microsoft.util
+{
+	public class UtilTransliterator
+	{
+		internal static string footprint;
+	}
+}
