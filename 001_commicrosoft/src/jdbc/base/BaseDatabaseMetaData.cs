@@ -11,7 +11,7 @@ namespace com.microsoft.jdbc.@base
 	public sealed class BaseDatabaseMetaData : DatabaseMetaData
 	{
 		/// <summary>
-		/// Version constants are declared but the version getters below return 0, not these values.
+		/// Driver version, reported by getDriverMajorVersion and getDriverMinorVersion.
 		/// </summary>
 		protected static readonly int driverMinorVersion = 3;
 
@@ -622,20 +622,16 @@ namespace com.microsoft.jdbc.@base
 			return null;
 		}
 
-		/// <summary>
-		/// Returns 0, not driverMajorVersion; the minor version getter likewise ignores
-		/// driverMinorVersion.
-		/// </summary>
 		public int
 			getDriverMajorVersion ()
 		{
-			return 0;
+			return driverMajorVersion;
 		}
 
 		public int
 			getDriverMinorVersion ()
 		{
-			return 0;
+			return driverMinorVersion;
 		}
 
 		public Connection

@@ -30,10 +30,12 @@ namespace com.microsoft.jdbc.@base
 
 		internal void setEscapeTypeText(String txt)
 		{
+			escapeTypeText = txt;
 		}
 
 		internal void setEscapeType (int type)
 		{
+			escapeType = type;
 		}
 
 		public virtual void resetEscapeData()
@@ -42,15 +44,12 @@ namespace com.microsoft.jdbc.@base
         
 		public String getEscapeTypeText()
 		{
-			return null;
+			return escapeTypeText;
 		}
 
-		/// <summary>
-		/// Always 0, the ESCAPE code, even after setEscapeType.
-		/// </summary>
 		public int getEscapeType()
 		{
-			return 0;
+			return escapeType;
 		}
 	}
 }

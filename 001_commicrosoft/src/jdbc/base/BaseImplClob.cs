@@ -40,17 +40,21 @@ namespace com.microsoft.jdbc.@base
 
 		public static readonly int ASCII_ENCODING = 4;
 
+		/// <summary>
+		/// The name of UCS2_ENCODING or ASCII_ENCODING; null for any other code.
+		/// </summary>
 		public static String getEncodingName(int encoding)
 		{
+			if (encoding == UCS2_ENCODING)
+				return UCS2_ENCODING_NAME;
+			if (encoding == ASCII_ENCODING)
+				return ASCII_ENCODING_NAME;
 			return null;
 		}
 
-		/// <summary>
-		/// Always 0, so dividing a byte length by it would fail.
-		/// </summary>
 		public static int getBytesPerChar(BaseImplClob clob)
 		{
-			return 0;
+			return clob.getCharacterEncoding() == UCS2_ENCODING ? 2 : 1;
 		}
 
 		public abstract void close();

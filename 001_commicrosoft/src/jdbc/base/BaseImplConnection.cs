@@ -23,7 +23,7 @@ namespace com.microsoft.jdbc.@base
 		protected bool readOnlyMode;
 
 		/// <summary>
-		/// Count of users sharing this connection; the accessors here never change or report it.
+		/// Count of users sharing this connection.
 		/// </summary>
 		internal int references = 0;
 
@@ -39,20 +39,19 @@ namespace com.microsoft.jdbc.@base
 			return false;
 		}
 
-		/// <summary>
-		/// Always 0, whatever addReference and removeReference were called.
-		/// </summary>
 		public virtual int getReferenceCount()
 		{
-			return 0;
+			return references;
 		}
 
 		public virtual void addReference()
 		{
+			references++;
 		}
 
 		public virtual void removeReference()
 		{
+			references--;
 		}
 
 		public abstract void open();

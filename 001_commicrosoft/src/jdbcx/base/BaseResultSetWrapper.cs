@@ -190,13 +190,9 @@ namespace com.microsoft.jdbcx.@base
 		public virtual void refreshRow()
 		{
 		}
-		/// <summary>
-		/// Returns null rather than realResultSet, so the wrapped object is not reachable through
-		/// this call.
-		/// </summary>
 		public virtual object realObject()
 		{
-			 return null;
+			 return realResultSet;
 		}
 		public virtual bool previous()
 		{

@@ -37,13 +37,9 @@ namespace com.microsoft.jdbcx.@base
 		public virtual void setCursorName(string arg_0)
 		{
 		}
-		/// <summary>
-		/// Returns null rather than realStatement, so the wrapped statement is not reachable
-		/// through this call.
-		/// </summary>
 		public virtual object realObject()
 		{
-			 return null;
+			 return realStatement;
 		}
 		public virtual java.sql.SQLWarning getWarnings()
 		{

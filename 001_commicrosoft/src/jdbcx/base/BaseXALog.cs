@@ -13,11 +13,11 @@ namespace com.microsoft.jdbcx.@base
 internal class BaseXALog : BaseLog
 {
 	/// <summary>
-	/// Returns null, not the connection passed in, so wrapping leaves callers with nothing.
+	/// There is no spy layer, so the connection passed in is handed back as it is.
 	/// </summary>
 	internal static XAConnection GetSpyXAConnection(XAConnection arg0, object arg1)
 	{
-		return null;
+		return arg0;
 	}
 
 	internal BaseXALog()

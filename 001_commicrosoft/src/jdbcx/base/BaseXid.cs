@@ -8,12 +8,9 @@ namespace com.microsoft.jdbcx.@base
 		protected sbyte[] gtrid;
 		protected int formatId;
 
-		/// <summary>
-		/// Returns 0, whatever value the formatId field holds.
-		/// </summary>
 		public virtual int getFormatId()
 		{
-			return 0;
+			return formatId;
 		}
 
 		internal static string footprint;
