@@ -233,12 +233,12 @@ namespace com.microsoft.jdbc.@base
 			return null;
 		}
 		/// <summary>
-		/// Fixes the scale at 2 and delegates, so subclasses only need to override the scaled
-		/// overload.
+		/// Delegates with scale -1, meaning the value keeps its own scale, so subclasses only need
+		/// to override the scaled overload.
 		/// </summary>
 		public virtual BigDecimal getBigDecimal (BaseExceptions exceptions) 
 		{
-			return this.getBigDecimal (2, exceptions);
+			return this.getBigDecimal (-1, exceptions);
 		}
 		public virtual BigDecimal getBigDecimal (int scale, BaseExceptions exceptions) 
 		{
