@@ -1,6 +1,6 @@
 // Stand-in for the java.sql part of the Java-style class library that the driver was written
-// against (the JDBC 2 interfaces): only the types and members that the driver uses. Nothing calls
-// through the interfaces, so they stay empty; the driver's classes declare their own members.
+// against (the JDBC 2 interfaces): only the types and members that the driver uses. The driver's
+// classes declare their own members; an interface lists only those that the driver calls through it.
 namespace java.sql
 {
 	public interface Connection
@@ -21,6 +21,7 @@ namespace java.sql
 
 	public interface ResultSet
 	{
+		void close();
 	}
 
 	public interface ResultSetMetaData

@@ -494,8 +494,8 @@ namespace com.microsoft.jdbcx.@base
 		}
 
 		/// <summary>
-		/// doClose and close are separate entry points with identical empty bodies. Changing one
-		/// does not change the other.
+		/// doClose and close are separate entry points: doClose is empty, close closes the real
+		/// result set.
 		/// </summary>
 		public virtual void doClose()
 		{
@@ -503,6 +503,8 @@ namespace com.microsoft.jdbcx.@base
 
 		public virtual void close()
 		{
+			if (realResultSet != null)
+				realResultSet.close();
 		}
 		public virtual void deleteRow()
 		{
