@@ -43,7 +43,7 @@ public class BaseTableTypesImplResultSet : BaseImplResultSet
     /// <summary>
     /// The table types argument is ignored.
     /// </summary>
-    public BaseTableTypesImplResultSet(BaseTableTypes arg0):base((BaseImplResultSetMetaData)null)
+    public BaseTableTypesImplResultSet(BaseTableTypes arg0):base(null)
 	{}
 }
 }

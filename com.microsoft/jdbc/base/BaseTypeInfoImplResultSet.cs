@@ -40,7 +40,7 @@ namespace com.microsoft.jdbc.@base
 	public override void close()
 	{}
 
-	public BaseTypeInfoImplResultSet(BaseTypeInfos arg0):base((BaseImplResultSetMetaData)null)
+	public BaseTypeInfoImplResultSet(BaseTypeInfos arg0):base(null)
 	{}
 }
 }
