@@ -81,11 +81,11 @@ namespace com.microsoft.jdbc.@base
 		}
 
 		/// <summary>
-		/// Always 0, which is FULL_TRANSLATION_NEEDED, whatever state is given.
+		/// Always FULL_TRANSLATION_NEEDED, whatever state is given.
 		/// </summary>
 		public virtual int getTranslationNeeded(int state)
 		{
-			return 0;
+			return FULL_TRANSLATION_NEEDED;
 		}
 
 		public String getTranslation()

@@ -84,11 +84,11 @@ namespace com.microsoft.jdbc.@base
 		}
 
 		/// <summary>
-		/// Always 0, ERIS_DEFAULT_VALUES_LIST.
+		/// Always ERIS_DEFAULT_VALUES_LIST.
 		/// </summary>
 		public virtual int getEmptyRowInsertSyntax()
 		{
-			return 0;
+			return ERIS_DEFAULT_VALUES_LIST;
 		}
 
 		public virtual bool supportsSelectStarCommaColumn()
